@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class MiniGameButtonLB : MonoBehaviour {
+
+		public void LoadGame()
+	    {
+				Application.LoadLevel("MiniGamesD");
+	    }
+
+ }

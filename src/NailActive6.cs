@@ -1,0 +1,65 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class NailActive6 : MonoBehaviour
+{
+	public NailActive6()
+	{
+	}
+
+	public void ActiveNail()
+	{
+		if (base.GetComponent<RectTransform>().Find("lock") != null && base.GetComponent<RectTransform>().Find("lock").gameObject.activeSelf)
+		{
+			GameObject.Find("admanager").GetComponent<Admanager>().PlayAVideo("YOUR_AD_ZONE_ID");
+			// A locked tap returns here with no sound and no change to the panel or the nail.
+			return;
+		}
+		this.mypanel.SetBool("isHidden", true);
+		base.GetComponent<AudioSource>().Play();
+		this.bigNail.GetComponent<SpriteRenderer>().sprite = this.coloredNail;
+		this.nailforPolish.GetComponent<SpriteRenderer>().sprite = this.smallPolishNail;
+		// The scale is assigned outright, so any number of taps gives 1.01 by 1.02.
+		this.nailforPolish.transform.localScale = new Vector3(1.01f, 1.02f, 1f);
+		this.textureThumbButton.SetActive(true);
+		this.icon1.SetActive(true);
+		this.icon2.SetActive(true);
+		this.icon3.SetActive(true);
+	}
+
+	public void Update()
+	{
+		// Unity's Vector3 equality is approximate, so this matches once the scale is about zero.
+		if (this.Spanel.transform.localScale == this.pos)
+		{
+			this.Spanel.transform.localScale = new Vector3(0.95f, 0.95f, 1f);
+			this.Spanel.SetActive(false);
+			this.Cbutton.SetActive(false);
+		}
+	}
+
+	public GameObject Spanel;
+
+	public GameObject Cbutton;
+
+	public Animator mypanel;
+
+	public Sprite smallPolishNail;
+
+	public GameObject nailforPolish;
+
+	public Sprite coloredNail;
+
+	public GameObject bigNail;
+
+	public GameObject textureThumbButton;
+
+	public GameObject icon1;
+
+	public GameObject icon2;
+
+	public GameObject icon3;
+
+	private Vector3 pos = new Vector3(0f, 0f, 0f);
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class NailActiveIndex9 : MonoBehaviour {
+    public GameObject Spanel;
+    public GameObject Cbutton;
+
+    public Animator mypanel;
+    public Sprite smallPolishNail;
+    public GameObject nailforPolish;
+    public Sprite coloredNail;
+    public GameObject bigNail;
+    public GameObject patrenIndexButton;
+    public GameObject polishButton;
+    public GameObject resetButton;
+
+    private Vector3 pos = new Vector3(0, 0, 0);
+
+    public void ActiveNail() {
+        // An active "lock" child means only the ad plays; the panel, sound and buttons stay
+        // unchanged.
+        if (transform.GetComponent<RectTransform>().Find("lock") != null && transform.GetComponent<RectTransform>().Find("lock").gameObject.activeSelf) {
+            GameObject.Find("admanager").GetComponent<Admanager>().PlayAVideo("YOUR_AD_ZONE_ID");
+            return;
+        }
+        mypanel.SetBool("isHidden", true);
+        this.GetComponent<AudioSource>().Play();
+        bigNail.GetComponent<SpriteRenderer>().sprite = coloredNail;
+        nailforPolish.GetComponent<SpriteRenderer>().sprite = smallPolishNail;
+        // Middle nails use 1.03 by 1.05 instead.
+        nailforPolish.transform.localScale = new Vector3(1.01f, 1.02f, 1.0f);
+
+        patrenIndexButton.SetActive(true);
+        polishButton.SetActive(true);
+        resetButton.SetActive(true);
+    }
+
+    public void Update() {
+        // Vector3 == has a small tolerance, so a near-zero scale also matches.
+        if (Spanel.transform.localScale == pos) {
+            // Resetting to 0.95 stops this firing every frame and readies the next showing.
+            Spanel.transform.localScale = new Vector3(0.95f, 0.95f, 1.0f);
+            Spanel.SetActive(false);
+            Cbutton.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class NailActiveMiddle1 : MonoBehaviour {
+    public Animator mypanel;
+    public GameObject Spanel;
+    public GameObject Cbutton;
+
+    public Sprite smallPolishNail;
+    public GameObject nailforPolish;
+    public Sprite coloredNail;
+    public GameObject bigNail;
+    public GameObject patrenMiddleButton;
+    public GameObject multiButton;
+    public GameObject resetButton;
+
+    private Vector3 pos = new Vector3(0, 0, 0);
+
+    /// <summary>
+    /// This nail has no lock check, so every tap selects it.
+    /// </summary>
+    public void ActiveNail() {
+        mypanel.SetBool("isHidden", true);
+        this.GetComponent<AudioSource>().Play();
+        bigNail.GetComponent<SpriteRenderer>().sprite = coloredNail;
+        nailforPolish.GetComponent<SpriteRenderer>().sprite = smallPolishNail;
+        nailforPolish.transform.localScale = new Vector3(1.03f, 1.05f, 1.0f);
+
+        patrenMiddleButton.SetActive(true);
+        multiButton.SetActive(true);
+        resetButton.SetActive(true);
+    }
+
+    public void Update() {
+        // Vector3 == has a small tolerance, so a near-zero scale also matches.
+        if (Spanel.transform.localScale == pos) {
+            // Resetting to 0.95 stops this firing every frame and readies the next showing.
+            Spanel.transform.localScale = new Vector3(0.95f, 0.95f, 1.0f);
+            Spanel.SetActive(false);
+            Cbutton.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using UnityEngine;
+
+public class NailActiveSmall1 : MonoBehaviour
+{
+	public GameObject Spanel;
+	public GameObject Cbutton;
+	public Animator mypanel; 
+	public Sprite smallPolishNail;
+	public GameObject nailforPolish;
+	public Sprite coloredNail;
+	public GameObject bigNail;
+	public GameObject patrenSmallButton;
+	public GameObject polishButton;
+	public GameObject resetButton;
+
+
+	Vector3 pos = new Vector3(0.0f,0.0f,0.0f);
+
+	/// <summary>
+	/// Always applies the nail with no lock check. Needs an AudioSource on this object.
+	/// </summary>
+	public void ActiveNail(){
+
+		mypanel.SetBool("isHidden",true);
+
+		GetComponent<AudioSource>().Play();
+		bigNail.GetComponent<SpriteRenderer> ().sprite = coloredNail;
+		nailforPolish.GetComponent<SpriteRenderer> ().sprite = smallPolishNail;
+		nailforPolish.transform.localScale = new Vector3 (0.95f, 0.96f, 1f);//五指で拡大率が異なるため
+
+		patrenSmallButton.SetActive(true);
+		polishButton.SetActive(true);
+		resetButton.SetActive(true);
+
+
+	}
+
+	public void Update () {
+
+		// Vector3 equality is approximate, so a near-zero scale counts. Restoring 0.95 before
+		// hiding means the panel is not left at zero scale for its next showing.
+		if(Spanel.transform.localScale==pos){
+
+
+			Spanel.transform.localScale = new Vector3(0.95f,0.95f,1.0f);
+			Spanel.SetActive(false);
+			Cbutton.SetActive(false);
+		}
+
+
+	}
+
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+
+public class NailActiveSmall6 : MonoBehaviour
+{
+    public GameObject Spanel,Cbutton; //nailpanel, nailcancelbutton
+    public Animator mypanel;
+    public Sprite smallPolishNail;
+    public GameObject nailforPolish;
+    public Sprite coloredNail;
+    public GameObject bigNail;
+    public GameObject patrenSmallButton;
+    public GameObject polishButton,resetButton;
+    private Vector3 pos= new Vector3(0,0,0);
+
+    public void ActiveNail()
+    {
+        // Choices lacking a lock child are always open.
+        if (transform.GetComponent<RectTransform>().Find("lock") != null)
+        {
+            // An active lock makes the tap play an ad only; the return leaves the panel open.
+            if (transform.GetComponent<RectTransform>().Find("lock").gameObject.activeSelf == true)
+            {
+                GameObject.Find("admanager").GetComponent<Admanager>().PlayAVideo("YOUR_AD_ZONE_ID");
+                return;
+            }
+        }
+        mypanel.SetBool("isHidden", true);
+        GetComponent<AudioSource>().Play();
+        bigNail.GetComponent<SpriteRenderer>().sprite = coloredNail;
+        nailforPolish.GetComponent<SpriteRenderer>().sprite = smallPolishNail;
+        nailforPolish.transform.localScale = new Vector3(.95f, .96f, 1);
+        patrenSmallButton.SetActive(true);
+        polishButton.SetActive(true);
+        resetButton.SetActive(true);
+    }
+
+    public void Update()
+    {
+        // Once the panel is at zero scale it is restored and hidden, so this matches only once.
+        if(Spanel.transform.localScale == pos)
+        {
+            Spanel.transform.localScale = new Vector3(.95f, .95f, 1);
+            Spanel.SetActive(false);
+            Cbutton.SetActive(false);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class NextNCToTap : MonoBehaviour {
+
+	void OnMouseDwon () {
+		#if UNITY_EDITOR
+		UnityEngine.Debug.Log("mousedown");
+		#endif
+		Application.LoadLevel("TapHereDark");
+	}
+}

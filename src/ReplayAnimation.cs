@@ -1,0 +1,31 @@
+using UnityEngine;
+
+/// <summary>
+/// Replays the animation every 3 seconds by rebuilding the Animator.
+/// </summary>
+public class ReplayAnimation : MonoBehaviour {
+	
+	public RuntimeAnimatorController animationcontroller;
+	// Use this for initialization
+	void Start () {
+		Invoke("replayanimation",3);
+	}
+	
+	
+	void replayanimation()
+	{
+		print ("replayanimation......");
+		// Destroy takes effect at the end of the frame, so both Animators exist briefly until
+		// then.
+		Destroy (GetComponent<Animator>());
+		Animator animat= gameObject.AddComponent<Animator>();
+		animat.runtimeAnimatorController = animationcontroller;
+		// Reschedules itself, so this loop runs for as long as the object lives.
+		Invoke("replayanimation",3);
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}
