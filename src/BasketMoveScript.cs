@@ -112,8 +112,8 @@ public class BasketMoveScript : MonoBehaviour
             // basket again.
             other.GetComponent<Rigidbody2D>().gravityScale = 5f;
             // Time pickups add three seconds to the countdown held by the GameController object's
-            // GameManagerScript.
-            GameObject.Find("GameController").GetComponent<GameManagerScript>().timeLeft += 3.0f;
+            // GameControllerScript2.
+            GameObject.Find("GameController").GetComponent<GameControllerScript2>().timeLeft += 3.0f;
             Instantiate(PlusText, gameObject.transform.position, Quaternion.identity);
         }
         if (other.tag == "Poop")
@@ -125,7 +125,7 @@ public class BasketMoveScript : MonoBehaviour
             other.GetComponent<Rigidbody2D>().gravityScale = 5f;
             // Poop takes five seconds off and gives no points; the countdown may go below zero
             // here.
-            GameObject.Find("GameController").GetComponent<GameManagerScript>().timeLeft -= 5.0f;
+            GameObject.Find("GameController").GetComponent<GameControllerScript2>().timeLeft -= 5.0f;
             Instantiate(minusText, gameObject.transform.position, Quaternion.identity);
         }
         if(other.tag == "Apple")

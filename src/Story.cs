@@ -8,7 +8,7 @@ public class Story : MonoBehaviour {
 		GameObject.Find("FlurryAnalyticsManager").GetComponent<FlurryAnalyticsManager>().service.LogEvent ("MM_Play_Btn");
 		GetComponent<AudioSource>().Play();
 		System.GC.Collect();
-		AutoFade.LoadLevel("HandsChoose",0.7f, 0.5f,Color.black);
+		Initiate.Fade("HandsChoose",Color.black,1f / 0.7f);
 
 	}
 }
