@@ -7,14 +7,15 @@ public class AudioScritp : MonoBehaviour {
     private string apdroidAppUrl = "https://itunes.apple.com/us/app/princess-nail-salon-makeup/idYOUR_APP_ID?ls=1&mt=8";
 
     /// <summary>
-    /// The first copy survives scene loads. Copies in scenes loaded later destroy themselves, so
-    /// only one audio object keeps playing.
+    /// The first copy survives scene loads and shows the promotion dialog. Copies in scenes loaded
+    /// later destroy themselves, so only one audio object keeps playing.
     /// </summary>
     void Start () {
         if (instance == null)
         {
             instance = this;
             DontDestroyOnLoad(gameObject);
+            StartCoroutine(WaitIni());
         }
         else
         {

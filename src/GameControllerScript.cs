@@ -9,10 +9,7 @@ public class GameControllerScript : MonoBehaviour {
 	public Camera cam;
 	public GameObject ball;
 
-	/// <summary>
-	/// Static, so it is shared by every instance and kept across scene loads.
-	/// </summary>
-	public static float timeLeft;
+	public float timeLeft;
 	public Text timerText;
 
 	public GameObject gameoverText;

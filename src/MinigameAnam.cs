@@ -7,6 +7,7 @@ public class MinigameAnam : MonoBehaviour {
 	public GameObject dog;
 
 	void Start () {
+		StartCoroutine(Eyes());
 	}
 	/// <summary>
 	/// Loops forever while the coroutine runs: dog shown and image hidden for 4 seconds, then

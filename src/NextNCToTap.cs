@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class NextNCToTap : MonoBehaviour {
 
-	void OnMouseDwon () {
+	void OnMouseDown () {
 		#if UNITY_EDITOR
 		UnityEngine.Debug.Log("mousedown");
 		#endif
