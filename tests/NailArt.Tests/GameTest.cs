@@ -39,6 +39,17 @@ public abstract class GameTest {
 		}
 	}
 
+	/// <summary>Runs the action and the frame after it, and checks the scene that it loaded.</summary>
+	protected static void AssertLoads (string scene, Action action) {
+		action ();
+		Frames (1);
+		Assert.Equal (scene, Application.loadedLevelName);
+	}
+
+	protected static void LoadScene (string scene) {
+		AssertLoads (scene, () => Application.LoadLevel (scene));
+	}
+
 	protected static FlurryAnalytics Analytics () {
 		return FlurryAnalytics.Instance;
 	}

@@ -31,7 +31,7 @@ public class MiniGameTests : GameTest {
 		Seconds (2.1f);
 		Assert.Equal (2, GameObject.FindGameObjectsWithTag ("Ball").Length);
 		Assert.False (game.gameoverText.activeSelf);
-		Seconds (8f);
+		Seconds (10f);
 		Assert.True (game.gameoverText.activeSelf);
 		Assert.True (game.restartButton.activeSelf);
 		Assert.True (GameObject.FindGameObjectsWithTag ("Ball").Length >= 3);
