@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using Analytics;
 using UnityEngine;
 using Xunit;
@@ -18,6 +20,25 @@ public abstract class GameTest {
 
 	protected static GameObject Make (string name, params Type[] components) {
 		return new GameObject (name, components);
+	}
+
+	/// <summary>A component on a new object, with each unset public object field filled by a new
+	/// object named after the field, as a scene wires them.</summary>
+	protected static T Wired<T> (string name, params Type[] components) where T : Component {
+		T component = Make (name, components.Append (typeof (T)).ToArray ()).GetComponent<T> ();
+		foreach (FieldInfo field in typeof (T).GetFields (BindingFlags.Public | BindingFlags.Instance)) {
+			if (field.GetValue (component) != null) {
+				continue;
+			}
+			if (field.FieldType == typeof (GameObject)) {
+				field.SetValue (component, Make (field.Name));
+			} else if (field.FieldType == typeof (Sprite)) {
+				field.SetValue (component, new Sprite (field.Name));
+			} else if (typeof (Component).IsAssignableFrom (field.FieldType)) {
+				field.SetValue (component, Make (field.Name, field.FieldType).GetComponents<Component> ().Last ());
+			}
+		}
+		return component;
 	}
 
 	/// <summary>A child, as a scene's hierarchy would hold it.</summary>
