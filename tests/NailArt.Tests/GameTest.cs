@@ -31,7 +31,7 @@ public abstract class GameTest {
 				continue;
 			}
 			if (field.FieldType == typeof (GameObject)) {
-				field.SetValue (component, Make (field.Name));
+				field.SetValue (component, Make (field.Name, typeof (SpriteRenderer)));
 			} else if (field.FieldType == typeof (Sprite)) {
 				field.SetValue (component, new Sprite (field.Name));
 			} else if (typeof (Component).IsAssignableFrom (field.FieldType)) {
