@@ -25,6 +25,7 @@ public static class MNP {
 	}
 
 	public static void HidePreloader () {
+		Console.WriteLine ("[preloader] hidden");
 		preloaderShown = false;
 	}
 

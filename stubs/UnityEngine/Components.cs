@@ -15,7 +15,6 @@ namespace UnityEngine {
 	}
 
 	public class Renderer : Component {
-		public bool enabled = true;
 		public Material material = new Material ();
 		public string sortingLayerName = "Default";
 		public int sortingOrder;

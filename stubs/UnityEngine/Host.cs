@@ -69,7 +69,7 @@ namespace UnityEngine {
 					if (i.repeat < 0) {
 						invokes.Remove (i);
 					} else {
-						i.due += Math.Max (i.repeat, 1e-3);
+						i.due += i.repeat;
 					}
 					Call (i.owner, i.method);
 				}

@@ -28,14 +28,6 @@ namespace UnityEngine {
 		public static implicit operator Vector2 (Vector3 v) {
 			return new Vector2 (v.x, v.y);
 		}
-
-		public static Vector2 operator * (Vector2 v, float d) {
-			return new Vector2 (v.x * d, v.y * d);
-		}
-
-		public override string ToString () {
-			return string.Format ("({0:F2}, {1:F2})", x, y);
-		}
 	}
 
 	public struct Vector3 {
@@ -47,9 +39,6 @@ namespace UnityEngine {
 			this.x = x;
 			this.y = y;
 			this.z = z;
-		}
-
-		public Vector3 (float x, float y) : this (x, y, 0f) {
 		}
 
 		public static Vector3 zero {
@@ -99,16 +88,9 @@ namespace UnityEngine {
 		public override int GetHashCode () {
 			return x.GetHashCode () ^ y.GetHashCode () ^ z.GetHashCode ();
 		}
-
-		public override string ToString () {
-			return string.Format ("({0:F2}, {1:F2}, {2:F2})", x, y, z);
-		}
 	}
 
 	public struct Quaternion {
-		public float x;
-		public float y;
-		public float z;
 		public float w;
 
 		public static Quaternion identity {
@@ -171,7 +153,7 @@ namespace UnityEngine {
 
 		/// <summary>The max is excluded.</summary>
 		public static int Range (int min, int max) {
-			return min < max ? generator.Next (min, max) : min;
+			return generator.Next (min, max);
 		}
 
 		public static float Range (float min, float max) {

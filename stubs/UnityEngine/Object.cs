@@ -100,9 +100,6 @@ namespace UnityEngine {
 		internal bool keptOnLoad;
 		internal List<Component> components = new List<Component> ();
 
-		public GameObject () : this ("New Game Object") {
-		}
-
 		public GameObject (string name, params Type[] components) {
 			this.name = name;
 			Host.objects.Add (this);
@@ -135,6 +132,8 @@ namespace UnityEngine {
 			active = value;
 			if (value) {
 				AwakeTree ();
+			} else {
+				Host.coroutines.RemoveAll (c => !c.owner.gameObject.activeInHierarchy);
 			}
 		}
 
@@ -329,10 +328,6 @@ namespace UnityEngine {
 
 		public void CancelInvoke () {
 			Host.invokes.RemoveAll (i => i.owner == this);
-		}
-
-		public void CancelInvoke (string methodName) {
-			Host.invokes.RemoveAll (i => i.owner == this && i.method == methodName);
 		}
 
 		internal void CallAwake () {
