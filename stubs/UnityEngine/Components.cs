@@ -100,7 +100,7 @@ namespace UnityEngine {
 	}
 
 	public class Camera : Behaviour {
-		public float orthographicSize = 5f;
+		const float orthographicSize = 5f;
 
 		/// <summary>The enabled camera on an active object tagged MainCamera.</summary>
 		public static Camera main {
