@@ -23,6 +23,8 @@ namespace UnityEngine {
 		internal static List<string> scenes = new List<string> ();
 		internal static string pendingScene;
 		internal static double time;
+		/// <summary>The timeScale in force when the previous frame ended, which times the next one.</summary>
+		internal static float frameScale = 1f;
 		internal static long frame;
 
 		/// <summary>Told the name of each scene once it is loaded, to build that scene's objects.</summary>
@@ -33,11 +35,11 @@ namespace UnityEngine {
 		public static bool Quit;
 		public static int Vibrations;
 
-		/// <summary>Runs one frame of the given length: Start, FixedUpdate, Update, coroutines,
-		/// invokes, then the frame's destroys and scene load.</summary>
+		/// <summary>Runs one frame of the given length, timed by frameScale: Start, FixedUpdate,
+		/// Update, coroutines, invokes, then the frame's destroys and scene load.</summary>
 		public static void Step (float seconds) {
 			frame++;
-			Time.deltaTime = seconds * Time.timeScale;
+			Time.deltaTime = seconds * frameScale;
 			time += Time.deltaTime;
 			List<MonoBehaviour> behaviours = Running ();
 			foreach (MonoBehaviour m in behaviours.Where (m => !m.started)) {
@@ -97,6 +99,7 @@ namespace UnityEngine {
 				Console.WriteLine ("[scene] " + scene + " loaded");
 				SceneLoaded?.Invoke (scene);
 			}
+			frameScale = Time.timeScale;
 		}
 
 		/// <summary>Moves the pointer; pressing the button makes GetMouseButtonDown true for the next frame.</summary>
@@ -129,7 +132,7 @@ namespace UnityEngine {
 			OpenedUrls.Clear ();
 			Quit = false;
 			Vibrations = 0;
-			Time.timeScale = 1f;
+			Time.timeScale = frameScale = 1f;
 			Time.deltaTime = 0f;
 			Application.loadedLevelName = "";
 			Input.mousePosition = Vector3.zero;

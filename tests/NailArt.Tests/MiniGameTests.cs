@@ -112,7 +112,7 @@ public class MiniGameTests : GameTest {
 	}
 
 	[Fact]
-	public void ACloudOrTheEndOfTimeEndsTheFlightWithTheScore () {
+	public void ACloudTheGroundOrTheEndOfTimeEndsTheFlightWithTheScore () {
 		var bird = Bird (30f, 640.6f);
 		Frames (1);
 		bird.scoreGet = 640.6f;
@@ -144,6 +144,20 @@ public class MiniGameTests : GameTest {
 		AssertLoads ("MiniGamesD", () => Make ("Done", typeof (DoneFlyScript)).GetComponent<DoneFlyScript> ().LevelBack ());
 		Assert.Equal (1f, Time.timeScale);
 		Assert.Equal (1, ButtonScritp.addCount);
+
+		Host.Reset ();
+		Wired<RandomHeart> ("HeartControl");
+		GameObject grass = Make ("Grass", typeof (SpriteRenderer), typeof (ScrollScrit));
+		bird = Bird (30f, 0f);
+		Frames (1);
+		Enter (bird, Tagged ("Ground", "BackGround"));
+		Assert.True (bird.GetComponent<Rigidbody2D> ().isKinematic);
+		Assert.False (grass.GetComponent<ScrollScrit> ().enabled);
+		Seconds (1f);
+		Assert.True (bird.dilogue.activeSelf);
+		Assert.Equal (0f, Time.timeScale);
+		AssertLoads ("MiniGamesD", () => Make ("Done", typeof (DoneFlyScript)).GetComponent<DoneFlyScript> ().LevelBack ());
+		Assert.Equal (1f, Time.timeScale);
 	}
 
 	[Fact]
