@@ -4,6 +4,7 @@ using System;
 
 public class AudioScritp : MonoBehaviour {
     private static AudioScritp instance;
+    private int randNum;
     private string apdroidAppUrl = "https://itunes.apple.com/us/app/princess-nail-salon-makeup/idYOUR_APP_ID?ls=1&mt=8";
 
     /// <summary>
@@ -29,11 +30,6 @@ public class AudioScritp : MonoBehaviour {
 
     void OnDialogClose(MNDialogResult result)
     {
-
-        // Random.value is in [0, 1], so this gives 0 to 10, and the next line maps it to 1 to 3.
-        // For example, 0.75 gives 7, then 7 % 3 + 1 = 2.
-        int randNum = (int)(UnityEngine.Random.value * 10);
-        randNum = randNum % 3 + 1;
         // NO only logs. Any other result does nothing.
         switch (result)
         {
@@ -62,7 +58,7 @@ public class AudioScritp : MonoBehaviour {
     /// </summary>
     IEnumerator WaitIni()
     {
-        int randNum = (int)(UnityEngine.Random.value * 10);
+        randNum = (int)(UnityEngine.Random.value * 10);
         randNum = randNum % 3 + 1;
         yield return new WaitForSeconds(0.2f);
 

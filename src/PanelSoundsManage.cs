@@ -16,13 +16,12 @@ public class PanelSoundsManage : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
 	{
-		// Each panel overwrites the result, so the last panel in the list decides the button's
-		// state.
 		foreach(GameObject g in panels)
 		{
 			if (g.activeSelf)
 			{
 				handButton.SetActive (false);
+				return;
 			}
 			else if (!g.activeSelf)
 			{

@@ -17,11 +17,12 @@ public class PauseGameScript : MonoBehaviour {
 
 	void Update()
 	{
-		// Escape shows the pause overlay but leaves timeScale unchanged.
+		// Escape pauses as PauseG does.
 		if (Input.GetKey (KeyCode.Escape)) {
 				
 						bG.SetActive (true);
 						pasue.SetActive (true);
+						Time.timeScale = 0;
 				}
 	
 	}

@@ -76,15 +76,22 @@ public class MenuTests : GameTest {
 	}
 
 	[Fact]
-	public void PromotionDialogOpensOneOfThreeLinksOnYesAndNoneOnNo () {
-		Make ("Music", typeof (AudioScritp));
-		Seconds (0.1f);
-		Assert.Empty (MNP.popups);
-		Seconds (0.2f);
-		Assert.Single (MNP.popups);
-		MNP.Answer (MNDialogResult.YES);
-		Assert.Single (Host.OpenedUrls);
-		Assert.Contains ("itunes.apple.com", Host.OpenedUrls[0]);
+	public void PromotionDialogOpensTheShownGamesLinkOnYesAndNoneOnNo () {
+		var links = new Dictionary<string, string> {
+			{ "Newborn Pet Baby Doctor!", "pet-doctor" },
+			{ "My Newborn Baby Shower & Care!", "idYOUR_APP_ID_2" },
+			{ "Pet Wash & Play!", "pets-wash" },
+		};
+		for (int i = 0; i < 12; i++) {
+			Host.Reset ();
+			Make ("Music", typeof (AudioScritp));
+			Seconds (0.1f);
+			Assert.Empty (MNP.popups);
+			Seconds (0.2f);
+			string title = Assert.Single (MNP.popups).title;
+			MNP.Answer (MNDialogResult.YES);
+			Assert.Contains (links[title], Assert.Single (Host.OpenedUrls));
+		}
 
 		Host.Reset ();
 		Make ("Music", typeof (AudioScritp));

@@ -279,6 +279,8 @@ public class MiniGameTests : GameTest {
 		Frames (1);
 		Assert.True (pauseGame.pasue.activeSelf);
 		Assert.True (pauseGame.bG.activeSelf);
+		Assert.Equal (0f, Time.timeScale);
+		Time.timeScale = 1f;
 		pauseGame.PauseG ();
 		Assert.Equal (0f, Time.timeScale);
 

@@ -262,10 +262,10 @@ public class NailTests : GameTest {
 
 		var panels = Wired<PanelSoundsManage> ("Sounds");
 		panels.panels = new List<GameObject> { Make ("p1"), Make ("p2") };
-		panels.panels[0].SetActive (false);
+		panels.panels[1].SetActive (false);
 		Frames (1);
 		Assert.False (panels.handButton.activeSelf);
-		panels.panels[1].SetActive (false);
+		panels.panels[0].SetActive (false);
 		Frames (1);
 		Assert.True (panels.handButton.activeSelf);
 	}
