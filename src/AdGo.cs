@@ -204,4 +204,12 @@ public class AdGo : MonoBehaviour
 		
 		
 	}
+
+	void OnDestroy()
+	{
+		bannerView.Destroy();
+		if (interstitial != null) {
+			interstitial.Destroy();
+		}
+	}
 		}

@@ -15,9 +15,9 @@ public class ReplayAnimation : MonoBehaviour {
 	void replayanimation()
 	{
 		print ("replayanimation......");
-		// Destroy takes effect at the end of the frame, so both Animators exist briefly until
-		// then.
-		Destroy (GetComponent<Animator>());
+		// The old Animator goes at once: the object holds only one, and Destroy would wait for the
+		// end of the frame.
+		DestroyImmediate (GetComponent<Animator>());
 		Animator animat= gameObject.AddComponent<Animator>();
 		animat.runtimeAnimatorController = animationcontroller;
 		// Reschedules itself, so this loop runs for as long as the object lives.

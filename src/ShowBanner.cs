@@ -153,4 +153,10 @@ public class ShowBanner : MonoBehaviour {
 	void Update () {
 	
 	}
+
+	void OnDestroy () {
+		if (bannerView != null) {
+			bannerView.Destroy ();
+		}
+	}
 }

@@ -7,10 +7,12 @@ using UnityEngine;
 /// </summary>
 public class TapFade : MonoBehaviour
 {
+	float startAlpha;
+
 	// Start is called before the first frame update
 	void Start()
     {
-        
+        startAlpha = GetComponent<Renderer>().material.color.a;
     }
 
     // Update is called once per frame
@@ -24,12 +26,12 @@ public class TapFade : MonoBehaviour
     IEnumerator MyFade()
     {
         Color color = GetComponent<Renderer>().material.color;
-        // Each copy lowers alpha by 0.03 and raises it again, leaving the final alpha where it
-        // was.
-        color.a -= 0.03f;
+        // Each copy dips from the alpha the renderer started with and returns to it, so the
+        // overlapping copies leave the final alpha where it was.
+        color.a = startAlpha - 0.03f;
         GetComponent<Renderer>().material.color = color;
         yield return new WaitForSeconds(0.8f);
-        color.a += 0.03f;
+        color.a = startAlpha;
         GetComponent<Renderer>().material.color = color;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Google Mobile Ads plug-in: no ad network is reached; a test ad is served at
 // once. LoadAd raises OnAdLoaded; an interstitial is loaded until Show, which raises OnAdOpening
-// then OnAdClosed; a banner's Show prints.
+// then OnAdClosed, or Destroy; a banner's Show prints and puts it on screen until Destroy.
 using System;
 
 namespace GoogleMobileAds.Api {
@@ -62,6 +62,9 @@ namespace GoogleMobileAds.Api {
 		public event EventHandler<EventArgs> OnAdClosed;
 		public event EventHandler<EventArgs> OnAdLeavingApplication;
 		public static int shownCount;
+		/// <summary>Banners shown and not yet destroyed.</summary>
+		public static int onScreen;
+		bool shown;
 
 		public BannerView (string adUnitId, AdSize adSize, AdPosition position) {
 		}
@@ -73,6 +76,18 @@ namespace GoogleMobileAds.Api {
 		public void Show () {
 			Console.WriteLine ("[ad] banner shown");
 			shownCount++;
+			if (!shown) {
+				shown = true;
+				onScreen++;
+			}
+		}
+
+		public void Destroy () {
+			Console.WriteLine ("[ad] banner destroyed");
+			if (shown) {
+				shown = false;
+				onScreen--;
+			}
 		}
 	}
 
@@ -104,6 +119,11 @@ namespace GoogleMobileAds.Api {
 			shownCount++;
 			OnAdOpening?.Invoke (this, EventArgs.Empty);
 			OnAdClosed?.Invoke (this, EventArgs.Empty);
+		}
+
+		public void Destroy () {
+			loaded = false;
+			Console.WriteLine ("[ad] interstitial destroyed");
 		}
 	}
 }

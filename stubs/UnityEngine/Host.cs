@@ -143,6 +143,7 @@ namespace UnityEngine {
 			ChartboostSDK.Chartboost.cached.Clear ();
 			ChartboostSDK.Chartboost.shownCount = 0;
 			GoogleMobileAds.Api.BannerView.shownCount = 0;
+			GoogleMobileAds.Api.BannerView.onScreen = 0;
 			GoogleMobileAds.Api.InterstitialAd.shownCount = 0;
 			MNP.preloaderShown = false;
 			MNP.popups.Clear ();

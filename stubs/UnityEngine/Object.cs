@@ -54,6 +54,12 @@ namespace UnityEngine {
 			}
 		}
 
+		public static void DestroyImmediate (Object obj) {
+			if (obj != null) {
+				obj.OnDestroyed ();
+			}
+		}
+
 		public static void DontDestroyOnLoad (Object target) {
 			GameObject go = target is Component c ? c.gameObject : target as GameObject;
 			go.keptOnLoad = true;
@@ -155,6 +161,10 @@ namespace UnityEngine {
 		}
 
 		public Component AddComponent (Type type) {
+			if (type == typeof (Animator) && GetComponent<Animator> () != null) {
+				Debug.Log ("Can't add component 'Animator' to " + name + " because such a component is already added to the game object!");
+				return null;
+			}
 			var c = (Component)Activator.CreateInstance (type, true);
 			c.gameObject = this;
 			components.Add (c);
@@ -285,7 +295,7 @@ namespace UnityEngine {
 		internal void Kill () {
 			bool wasAlive = !destroyed;
 			destroyed = true;
-			if (wasAlive && this is MonoBehaviour m) {
+			if (wasAlive && this is MonoBehaviour m && m.awoken) {
 				Host.Call (m, "OnDestroy");
 			}
 		}

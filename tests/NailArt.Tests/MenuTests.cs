@@ -299,6 +299,7 @@ public class MenuTests : GameTest {
 			Frames (2);
 		}
 		Assert.Equal (3, BannerView.shownCount);
+		Assert.Equal (1, BannerView.onScreen);
 		Assert.Equal (0, InterstitialAd.shownCount);
 
 		LoadScene ("CleaningDark");
@@ -306,6 +307,7 @@ public class MenuTests : GameTest {
 		Make ("Banner", typeof (ShowBanner));
 		Frames (3);
 		Assert.Equal (5, BannerView.shownCount);
+		Assert.Equal (2, BannerView.onScreen);
 		Assert.Equal (1, InterstitialAd.shownCount);
 	}
 

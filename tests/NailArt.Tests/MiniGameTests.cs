@@ -352,6 +352,11 @@ public class MiniGameTests : GameTest {
 		Assert.Equal ("ForeGround", grass.GetComponent<Renderer> ().sortingLayerName);
 		Assert.Equal (Time.time * 0.5f, grass.GetComponent<Renderer> ().material.mainTextureOffset.x, 4);
 
+		var replay = Make ("Replay", typeof (Animator), typeof (ReplayAnimation)).GetComponent<ReplayAnimation> ();
+		replay.animationcontroller = new RuntimeAnimatorController ();
+		Seconds (6.1f);
+		Assert.Same (replay.animationcontroller, replay.GetComponent<Animator> ().runtimeAnimatorController);
+
 		Make ("Dead", typeof (DeadBirdScript)).SendMessage ("OnTriggerEnter2D");
 		Assert.Equal (0f, Time.timeScale);
 	}

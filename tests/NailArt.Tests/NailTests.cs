@@ -200,6 +200,10 @@ public class NailTests : GameTest {
 		Seconds (1f);
 		Assert.False (ring.items[0].activeSelf);
 		Assert.False (ring.items[1].activeSelf);
+
+		GameObject fade = Make ("Fade", typeof (SpriteRenderer), typeof (TapFade));
+		Seconds (2f);
+		Assert.InRange (fade.GetComponent<Renderer> ().material.color.a, 0.96f, 1f);
 	}
 
 	[Theory]
