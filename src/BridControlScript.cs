@@ -22,8 +22,8 @@ public class BridControlScript : MonoBehaviour {
 	public GameObject score;
 	public Sprite deadBird;
 	public Transform explosion;
-	private bool tempS;
-	private bool temp;
+	private bool hitGround;
+	private bool insideUpper;
 	private Vector2 jumpForce;
 	AudioSource[] sounds;
 	AudioSource heartSound;
@@ -42,9 +42,9 @@ public class BridControlScript : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// tempS is set on hitting BackGround. From then on, Update starts the end sequence each
+		// hitGround is set on hitting BackGround. From then on, Update starts the end sequence each
 		// frame.
-		if (tempS) {
+		if (hitGround) {
 			// Scores of 1300 or more go to wait1, which differs only in its 0.7 s delay instead of
 			// 0.6 s.
 			if (scoreGet < 1300) {
@@ -81,8 +81,8 @@ public class BridControlScript : MonoBehaviour {
 			}
 		}
 
-		// temp is true inside the Upper trigger, which blocks taps from pushing the bird higher.
-		if (temp) {
+		// insideUpper is true inside the Upper trigger, which blocks taps from pushing the bird higher.
+		if (insideUpper) {
 			jumpForce = new Vector2(0, 0);
 		}
 		
@@ -94,7 +94,7 @@ public class BridControlScript : MonoBehaviour {
 			GetComponent<Rigidbody2D>().velocity = Vector3.zero;
 			GetComponent<Rigidbody2D>().AddForce(jumpForce);
 		}
-		else if (!temp) {
+		else if (!insideUpper) {
 			jumpForce = new Vector2(0, 150);
 		}
 		
@@ -140,22 +140,22 @@ public class BridControlScript : MonoBehaviour {
 
 		if (other.tag == "BackGround") {
 			GameObject.Find("HeartControl").GetComponent<RandomHeart>().enabled = false;
-			// The ground freezes physics and scrolling but leaves this script running so tempS can
+			// The ground freezes physics and scrolling but leaves this script running so hitGround can
 			// end the game.
 			gameObject.GetComponent<Rigidbody2D>().isKinematic = true;
 			GameObject.Find ("Grass").GetComponent<ScrollScrit>().enabled = false;
 			GetComponent<Animator>().enabled = false;
 
 			jump = false;
-			tempS = true;
+			hitGround = true;
 		} else if (other.tag == "Upper") {
-			temp = true;
+			insideUpper = true;
 		}
 	}
 
 	void OnTriggerExit2D (Collider2D other){
 		if (other.tag == "Upper") {
-			temp = false;
+			insideUpper = false;
 		}
 	}
 

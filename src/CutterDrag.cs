@@ -37,9 +37,9 @@ public class CutterDrag : MonoBehaviour
 		}
 		else
 		{
-			Vector2 vector = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+			Vector2 pointer = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 			// Keeps the cutter's own z so dragging never changes its depth.
-			base.transform.position = new Vector3(vector.x, vector.y, base.transform.position.z);
+			base.transform.position = new Vector3(pointer.x, pointer.y, base.transform.position.z);
 		}
 	}
 }

@@ -24,11 +24,11 @@ public class DustFade : MonoBehaviour
 			if (base.GetComponent<SpriteRenderer>().material.color.a > 0f)
 			{
 				print("cleaning dust here..................2 ");
-				float num = base.GetComponent<SpriteRenderer>().material.color.a;
+				float alpha = base.GetComponent<SpriteRenderer>().material.color.a;
 				// Each entry takes 0.03 alpha and adds 0.03 fill; from alpha 1 the dust clears on
 				// the 34th.
-				num -= 0.03f;
-				base.GetComponent<SpriteRenderer>().material.color = new Color(1f, 1f, 1f, num);
+				alpha -= 0.03f;
+				base.GetComponent<SpriteRenderer>().material.color = new Color(1f, 1f, 1f, alpha);
 				this.hbFront.fillAmount += 0.03f;
 				if (base.GetComponent<SpriteRenderer>().material.color.a <= 0f)
 				{

@@ -23,8 +23,8 @@ public class cllide : MonoBehaviour
 		{
 			if (explosion)
 			{
-				GameObject gameObject = (Instantiate(explosion, other.transform.position, other.transform.rotation) as Transform).gameObject;
-				UnityEngine.Object.Destroy(gameObject, 2f);
+				GameObject explosionObject = (Instantiate(explosion, other.transform.position, other.transform.rotation) as Transform).gameObject;
+				UnityEngine.Object.Destroy(explosionObject, 2f);
 			}
 			other.GetComponent<Animator>().enabled = false;
 			other.GetComponent<SpriteRenderer>().sprite = this.dead;
