@@ -117,7 +117,7 @@ public class BridControlScript : MonoBehaviour {
 			if(explosion)
 			{
 				// The explosion spawns at the cloud's position and is removed after 2 s.
-				GameObject explosionObject = (GameObject)Instantiate( explosion, other.transform.position , other.transform.rotation).gameObject;
+				GameObject explosionObject = Instantiate( explosion, other.transform.position , other.transform.rotation).gameObject;
 				Destroy(explosionObject, 2.0f);
 			}
 			GetComponent<Animator>().enabled = false;

@@ -23,7 +23,7 @@ public class cllide : MonoBehaviour
 		{
 			if (explosion)
 			{
-				GameObject explosionObject = (Instantiate(explosion, other.transform.position, other.transform.rotation) as Transform).gameObject;
+				GameObject explosionObject = Instantiate(explosion, other.transform.position, other.transform.rotation).gameObject;
 				UnityEngine.Object.Destroy(explosionObject, 2f);
 			}
 			other.GetComponent<Animator>().enabled = false;

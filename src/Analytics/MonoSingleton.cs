@@ -43,7 +43,7 @@ namespace Analytics
         protected virtual void OnDestroy()
         {
             // Unity's bool conversion is also false for an already destroyed object.
-            if((bool) s_Instance)
+            if(s_Instance)
             {
                 Destroy(s_Instance);
             }
