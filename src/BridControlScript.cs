@@ -81,7 +81,8 @@ public class BridControlScript : MonoBehaviour {
 			}
 		}
 
-		// insideUpper is true inside the Upper trigger, which blocks taps from pushing the bird higher.
+		// insideUpper is true inside the Upper trigger, which blocks taps from pushing the bird
+		// higher.
 		if (insideUpper) {
 			jumpForce = new Vector2(0, 0);
 		}
@@ -140,8 +141,8 @@ public class BridControlScript : MonoBehaviour {
 
 		if (other.tag == "BackGround") {
 			GameObject.Find("HeartControl").GetComponent<RandomHeart>().enabled = false;
-			// The ground freezes physics and scrolling but leaves this script running so hitGround can
-			// end the game.
+			// The ground freezes physics and scrolling but leaves this script running so hitGround
+			// can end the game.
 			gameObject.GetComponent<Rigidbody2D>().isKinematic = true;
 			GameObject.Find ("Grass").GetComponent<ScrollScrit>().enabled = false;
 			GetComponent<Animator>().enabled = false;
